@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+
+namespace FenvoMex.BimTreeCore.UI.ParametersSelection
+{
+	public partial class AddRemoveItemsControlView : UserControl
+    {
+		/// <summary>
+		/// This control has no code-behind logic beyond building its XAML.
+		/// </summary>
+		public AddRemoveItemsControlView()
+		{
+			InitializeComponent();
+		}
+	}
+}

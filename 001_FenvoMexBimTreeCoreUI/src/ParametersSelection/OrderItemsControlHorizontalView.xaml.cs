@@ -1,0 +1,14 @@
+using System.Windows.Controls;
+
+namespace FenvoMex.BimTreeCore.UI.ParametersSelection;
+
+public partial class OrderItemsControlHorizontalView : UserControl
+{
+    /// <summary>
+    /// This control has no code-behind logic beyond building its XAML.
+    /// </summary>
+    public OrderItemsControlHorizontalView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,16 @@
+using System.Windows.Controls;
+using FenvoMex.Common.ExtensionMethods;
+
+namespace FenvoMex.BimTreeCore.UI.ParametersSelection
+{
+	public partial class OrderItemsControlView : UserControl
+	{
+		/// <summary>
+		/// This control has no code-behind logic beyond building its XAML.
+		/// </summary>
+		public OrderItemsControlView()
+		{
+			InitializeComponent();
+		}
+	}
+}
