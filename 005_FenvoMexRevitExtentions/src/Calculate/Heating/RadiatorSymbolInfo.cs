@@ -1,14 +1,9 @@
 using Autodesk.Revit.DB;
 using Autodesk.Revit.UI;
-using Autodesk.Revit.UI.Selection;
 using FenvoMex.ElementExtentions;
-using FenvoMex.Revit.UnitUtilities;
 using System.Windows.Media.TextFormatting;
 using System.Security.Cryptography;
 using static System.Net.Mime.MediaTypeNames;
-using Autodesk.Revit.UI.Events;
-using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Analysis;
 
 namespace FenvoMex.Revit.Extentions.Calculate.Heating
 {

@@ -1,6 +1,4 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.DB.Mechanical;
-using Autodesk.Revit.DB.Structure;
 using Line = Autodesk.Revit.DB.Line;
 
 namespace FenvoMex.Revit.Extentions.Common.Controls;

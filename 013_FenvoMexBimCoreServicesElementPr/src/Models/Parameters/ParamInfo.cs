@@ -1,0 +1,27 @@
+using Autodesk.Revit.DB;
+using FenvoMex.BimCore.Enums;
+
+namespace FenvoMex.BimCore.Models.Parameters
+{
+    /// <summary>
+    /// A parameter as the parameter lists show it: its uid, caption, source and storage.
+    /// </summary>
+    public class ParamInfo
+    {
+        public ParamInfo()
+        {
+        }
+
+        public ParamInfo(string uid, string name)
+        {
+            Uid = uid;
+            Name = name;
+        }
+
+        public string Uid { get; set; }
+        public string Name { get; set; }
+        public ParameterSource Source { get; set; }
+        public StorageType ParamStorageType { get; set; }
+        public bool IsReadOnly { get; set; }
+    }
+}
