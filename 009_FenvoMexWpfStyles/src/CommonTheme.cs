@@ -1,0 +1,5 @@
+namespace FenvoMex.Wpf.Styles;
+
+public class CommonTheme : IThemeResources
+{
+}

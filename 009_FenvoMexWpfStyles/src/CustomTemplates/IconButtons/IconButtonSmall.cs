@@ -1,0 +1,7 @@
+using System.Windows.Controls;
+
+namespace FenvoMex.Wpf.Styles.CustomTemplates.IconButtons;
+
+public class IconButtonSmall : Button
+{
+}

@@ -1,0 +1,8 @@
+namespace FenvoMex.Wpf.Styles;
+
+/// <summary>
+/// A set of theme resources.
+/// </summary>
+public interface IThemeResources
+{
+}

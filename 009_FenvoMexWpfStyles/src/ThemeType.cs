@@ -1,0 +1,7 @@
+namespace FenvoMex.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

@@ -1,0 +1,9 @@
+namespace FenvoMex.Wpf.Common
+{
+    /// <summary>
+    /// Created by the preloader so that this library is loaded.
+    /// </summary>
+    public class Preload
+    {
+    }
+}
