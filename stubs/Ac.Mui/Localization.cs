@@ -1,6 +1,7 @@
 // Stand-in for the suite maker's localization library (Ac.Mui): strings come from the given or
 // calling assembly's own string table (its Properties/Resources.resx), in the current UI
 // culture, falling back to the default the caller passes.
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -12,6 +13,8 @@ namespace Ac.Mui
 {
     public static class Localization
     {
+        private static readonly Dictionary<Assembly, ResourceManager> Tables = new Dictionary<Assembly, ResourceManager>();
+
         /// <summary>
         /// Two-letter code of the current UI culture.
         /// </summary>
@@ -61,10 +64,27 @@ namespace Ac.Mui
 
         private static string Lookup(Assembly assembly, string code, CultureInfo culture)
         {
-            var baseName = assembly.GetName().Name + ".Properties.Resources";
-            if (string.IsNullOrEmpty(code) || !assembly.GetManifestResourceNames().Contains(baseName + ".resources"))
+            var table = Table(assembly);
+            if (table == null || string.IsNullOrEmpty(code))
                 return null;
-            return new ResourceManager(baseName, assembly).GetString(code, culture ?? CultureInfo.CurrentUICulture);
+            return table.GetString(code, culture ?? CultureInfo.CurrentUICulture);
+        }
+
+        /// <summary>
+        /// The assembly's string table, found once; null when the assembly has none.
+        /// </summary>
+        private static ResourceManager Table(Assembly assembly)
+        {
+            lock (Tables)
+            {
+                if (!Tables.TryGetValue(assembly, out var table))
+                {
+                    var baseName = assembly.GetName().Name + ".Properties.Resources";
+                    table = assembly.GetManifestResourceNames().Contains(baseName + ".resources") ? new ResourceManager(baseName, assembly) : null;
+                    Tables[assembly] = table;
+                }
+                return table;
+            }
         }
     }
 }

@@ -28,7 +28,7 @@ namespace FenvoMex.Common.ExtensionMethods
             var count = dataGrid.Items.Count;
             for (var step = 1; step <= count; step++)
             {
-                var item = dataGrid.Items[(dataGrid.SelectedIndex + step + count) % count];
+                var item = dataGrid.Items[(dataGrid.SelectedIndex + step) % count];
                 var text = dataGrid.Columns[0].OnCopyingCellClipboardContent(item)?.ToString();
                 if (text != null && text.StartsWith(character, StringComparison.CurrentCultureIgnoreCase))
                 {
