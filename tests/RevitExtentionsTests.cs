@@ -56,13 +56,13 @@ namespace FenvoMex.Tests
         }
 
         [Fact]
-        public void TranslateGroupField_TranslatesKnownHeadingsOutsideEnglish()
+        public void TranslateGroupField_KeepsTheEnglishHeadingWhereNoTranslationExists()
         {
             Assert.Equal("Identity Data", InCulture("en-US", () => ListViewFieldsTranslation.TranslateGroupField("Identity Data")));
 
             var translated = InCulture("de-DE", () =>
                 new[] { "Identity Data", "Other", "Graphics", "other", "Dimensions" }.Select(ListViewFieldsTranslation.TranslateGroupField).ToList());
-            Assert.Equal(new[] { "Identity Data.", "Other.", "Graphics.", "other", "Dimensions" }, translated);
+            Assert.Equal(new[] { "Identity Data", "Other", "Graphics", "other", "Dimensions" }, translated);
         }
 
         [Fact]

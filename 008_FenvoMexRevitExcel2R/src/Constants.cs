@@ -136,7 +136,7 @@ namespace FenvoMex.Revit.Excel2R
         public static string Pic_exclam = "/FenvoMex.Revit.Excel2R;component/Resources/exclam.bmp";
         public static string Pic_exclam_red = "/FenvoMex.Revit.Excel2R;component/Resources/exclam_red.bmp";
         public static string Pic_OK = "/FenvoMex.Revit.Excel2R;component/Resources/ok.bmp";
-        public static string Color_Black = "FFFFFFFF";
+        public static string Color_Black = "FF000000";
 
         //Revit built-in params description
         public static string NoteType_Param_LB_Offset = "Leader/Border Offset";

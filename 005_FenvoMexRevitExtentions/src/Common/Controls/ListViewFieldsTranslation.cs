@@ -11,15 +11,15 @@ namespace FenvoMex.Revit.Extentions.Common.Controls
             // others pass through.
             if (value == "Identity Data")
             {
-                return Ac.Mui.Localization.GetString("labelIdentityData", "Identity Data.");
+                return Ac.Mui.Localization.GetString("labelIdentityData", "Identity Data");
             }
             else if (value == "Other")
             {
-                return Ac.Mui.Localization.GetString("labelOther", "Other.");
+                return Ac.Mui.Localization.GetString("labelOther", "Other");
             }
             else if (value == "Graphics")
             {
-                return Ac.Mui.Localization.GetString("labelGraphics", "Graphics.");
+                return Ac.Mui.Localization.GetString("labelGraphics", "Graphics");
             }
             else { return value; }
         }
