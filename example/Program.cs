@@ -1,5 +1,6 @@
-// Plays the CAD host's part for the add-in (part 008): starts it with a ribbon, opens a document
-// titled by the first argument and runs the tooltip commands, printing what the host would show.
+// Plays the CAD host's part for the add-in (FenvoMex.Revit.Excel2R): starts it with a ribbon, opens
+// a document titled by the first argument and runs the tooltip commands, printing what the host
+// would show.
 using System;
 using System.Linq;
 using System.Threading;
