@@ -1,8 +1,5 @@
 using FenvoMex.HelpWindow.ToolTipModlessWindow;
 using FenvoMex.TreeListViewControl.TreeListViewCustom;
-using FenvoMex.Wpf.Controls;
-using FenvoMex.Wpf.Extensions;
-using FenvoMex.Wpf.Styles;
 using Ac.WpfControls;
 using Microsoft.Xaml.Behaviors.Media;
 

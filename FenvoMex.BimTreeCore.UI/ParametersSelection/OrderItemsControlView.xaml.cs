@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using FenvoMex.Common.ExtensionMethods;
 
 namespace FenvoMex.BimTreeCore.UI.ParametersSelection
 {

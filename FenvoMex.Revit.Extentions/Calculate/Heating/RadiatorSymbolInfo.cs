@@ -1,9 +1,4 @@
 using Autodesk.Revit.DB;
-using Autodesk.Revit.UI;
-using FenvoMex.ElementExtentions;
-using System.Windows.Media.TextFormatting;
-using System.Security.Cryptography;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace FenvoMex.Revit.Extentions.Calculate.Heating
 {

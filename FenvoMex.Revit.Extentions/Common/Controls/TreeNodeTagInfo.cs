@@ -1,5 +1,4 @@
 using Autodesk.Revit.DB;
-using Line = Autodesk.Revit.DB.Line;
 
 namespace FenvoMex.Revit.Extentions.Common.Controls;
 

@@ -1,5 +1,3 @@
-using System;
-
 namespace FenvoMex.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
 {
 	/// <summary>

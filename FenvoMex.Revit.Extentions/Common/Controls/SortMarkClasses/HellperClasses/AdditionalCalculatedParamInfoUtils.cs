@@ -1,6 +1,5 @@
 using FenvoMex.BimCore.Enums;
 using FenvoMex.BimCore.Models.Parameters;
-using FenvoMex.ElementExtentions;
 using FenvoMex.Revit.Extentions.Utilities;
 using Autodesk.Revit.DB;
 using System.Diagnostics.Contracts;
