@@ -87,9 +87,9 @@ namespace FenvoMex.Revit.Excel2R
             {
                 try
                 {
-                    var ki = mainButton.LargeImage;
-                    Utilities.ImageUtils.AddUpdateImage(ref ki, FenvoMex.Revit.Excel2R.Properties.Resources.RecommendedUpdate32);
-                    mainButton.LargeImage = new System.Drawing.Bitmap(ki);
+                    var image = mainButton.LargeImage;
+                    Utilities.ImageUtils.AddUpdateImage(ref image, FenvoMex.Revit.Excel2R.Properties.Resources.RecommendedUpdate32);
+                    mainButton.LargeImage = new System.Drawing.Bitmap(image);
                 }
                 catch { }
             }

@@ -36,10 +36,10 @@ namespace FenvoMex.BimTreeCore.UI.Grouping
             ((ViewModelBase)DataContext).CloseView(true);
         }
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
         {
             // Setting DialogResult throws unless the window was opened with ShowDialog.
-            DialogResult = b;
+            DialogResult = result;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

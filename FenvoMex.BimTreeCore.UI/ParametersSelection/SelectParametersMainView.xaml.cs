@@ -34,9 +34,9 @@ namespace FenvoMex.BimTreeCore.UI.ParametersSelection
 			((ViewModelBase)DataContext).CloseView(true);
 		}
 
-        public void CloseView(bool b)
+        public void CloseView(bool result)
 		{
-			DialogResult = b;
+			DialogResult = result;
 			((ViewModelBase)DataContext).Close -= CloseView;
 			// Close raises Closing again, so ViewClosing and CanClose run a second time.
 			Close();

@@ -8,9 +8,9 @@ namespace FenvoMex.Revit.Excel2R.WinTooltip
         private Label _label;
         public Point Offset { get; set; }
 
-        public void SetText(string s)
+        public void SetText(string text)
         {
-            _label.Text = s;
+            _label.Text = text;
         }
         /// <summary>
         /// Places the tooltip beside the cursor. For example, with the mouse at (500, 300) and

@@ -31,10 +31,10 @@ namespace FenvoMex.Revit.Extentions.Forms
             foreach (FailureMessageAccessor failure in failures)
             {
                 
-                int sz = failuresAccessor.GetAttemptedResolutionTypes(failure).Count;
+                int attemptedResolutionCount = failuresAccessor.GetAttemptedResolutionTypes(failure).Count;
                 // Any one failure with three or more attempted resolutions rolls back the whole
                 // transaction and stops the loop, so later failures are not checked.
-                if (sz >= 3)
+                if (attemptedResolutionCount >= 3)
                 {
                     TaskDialog.Show("Error",
                       "Cannot resolve failures - transaction will be rolled back.");

@@ -31,9 +31,9 @@ namespace FenvoMex.Revit.Excel2R.UI.Views
         /// Setting DialogResult is only valid on a window opened with ShowDialog; otherwise it
         /// throws.
         /// </summary>
-        private void CloseView(bool b)
+        private void CloseView(bool result)
         {
-            DialogResult = b;
+            DialogResult = result;
 
             var model = this.DataContext as SelectedViewsUpdateViewModel;
             // Detaches from the view model so it no longer holds or closes this window.

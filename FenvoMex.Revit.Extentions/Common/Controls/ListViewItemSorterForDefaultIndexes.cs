@@ -4,11 +4,11 @@ namespace FenvoMex.Revit.Extentions.Common.Controls
 {
     public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
     {
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass first, ListViewFieldsOrderListClass second)
         {
             // Compares default positions only, so sorting restores original order whatever the
             // current positions.
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return first.defaultIndex.CompareTo(second.defaultIndex);
         }
     }
 }

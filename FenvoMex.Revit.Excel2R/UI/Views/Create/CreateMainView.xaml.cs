@@ -18,7 +18,7 @@ public partial class CreateMainView : Window
         viewModel.ParentUIControl = this;
         DataContext = viewModel;
         Closing += ViewClosing;
-        Loaded += OptionsMainView_Loaded;
+        Loaded += CreateMainView_Loaded;
 
         viewModel.Close += CloseView;
 
@@ -27,11 +27,11 @@ public partial class CreateMainView : Window
         InitializeComponent();
     }
 
-    private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+    private void CreateMainView_Loaded(object sender, RoutedEventArgs e)
     {
         ((Excel2RevitViewModel)DataContext).ViewLoaded();
         // Unhooked so that ViewLoaded runs only once, even if Loaded fires again.
-        Loaded -= OptionsMainView_Loaded;
+        Loaded -= CreateMainView_Loaded;
     }
 
     private void ViewClosing(object sender, CancelEventArgs e)
@@ -50,10 +50,10 @@ public partial class CreateMainView : Window
         viewModel.CloseView(true);
     }
 
-    private void CloseView(bool b)
+    private void CloseView(bool result)
     {
         // This throws unless the window was shown with ShowDialog.
-        DialogResult = b;
+        DialogResult = result;
         ((Excel2RevitViewModel)DataContext).Close -= CloseView;
         Close();
     }

@@ -20,19 +20,19 @@ public partial class SizeConverterMainView : Window
         Preloader.Load();
         DataContext = viewModel;
         Closing += ViewClosing;
-        Loaded += OptionsMainView_Loaded;
+        Loaded += SizeConverterMainView_Loaded;
 
         viewModel.Close += CloseView;
 
         InitializeComponent();
     }
 
-    private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+    private void SizeConverterMainView_Loaded(object sender, RoutedEventArgs e)
     {
         ((SizeConverterMainViewModel)DataContext).ViewLoaded();
         // Loaded can fire again if the window is re-attached to the visual tree. Unhooking here
         // makes ViewLoaded run only once.
-        Loaded -= OptionsMainView_Loaded;
+        Loaded -= SizeConverterMainView_Loaded;
     }
 
     private void ViewClosing(object sender, CancelEventArgs e)
@@ -53,11 +53,11 @@ public partial class SizeConverterMainView : Window
         viewModel.CloseView(true);
     }
 
-    private void CloseView(bool b)
+    private void CloseView(bool result)
     {
         // Setting DialogResult is only valid on a window opened with ShowDialog. WPF throws
         // otherwise.
-        DialogResult = b;
+        DialogResult = result;
         ((SizeConverterMainViewModel)DataContext).Close -= CloseView;
         Close();
     }

@@ -23,16 +23,16 @@ namespace FenvoMex.Revit.Excel2R.UI.Views.Update
             viewModel.ParentUIControl = this;
             this.DataContext = viewModel;
             this.Closing += ViewClosing;
-            this.Loaded += OptionsMainView_Loaded;
+            this.Loaded += Excel2RUpdateView_Loaded;
             viewModel.Close += CloseView;
             InitializeComponent();
         }
 
-        private void OptionsMainView_Loaded(object sender, RoutedEventArgs e)
+        private void Excel2RUpdateView_Loaded(object sender, RoutedEventArgs e)
         {
             (DataContext as Excel2RUpdateViewModel).ViewLoaded();
             // Detached so ViewLoaded runs only once.
-            this.Loaded -= OptionsMainView_Loaded;
+            this.Loaded -= Excel2RUpdateView_Loaded;
         }
 
         /// <summary>
@@ -60,12 +60,12 @@ namespace FenvoMex.Revit.Excel2R.UI.Views.Update
         /// <summary>
         /// Закрыть окно
         /// </summary>
-        /// <param name="b">Вернувшееся значение</param>
-        private void CloseView(bool b)
+        /// <param name="result">Вернувшееся значение</param>
+        private void CloseView(bool result)
         {
             // Starts the close, so ViewClosing still runs. There the value may be vetoed or
             // replaced by AnyChangeToRevit.
-            DialogResult = b;
+            DialogResult = result;
             var model = this.DataContext as Excel2RUpdateViewModel;
             model.Close -= CloseView;
             this.Close();
