@@ -131,7 +131,7 @@ namespace FenvoMex.Revit.Excel2R
         /// <summary>
         /// Built once, on first use of the class, under the user's roaming application data folder.
         /// </summary>
-        public static string WorkFolder = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\" + FenvoMex.Revit.Excel2R.Properties.Resources.ApplicationData_ProductF31 + "\\" + FenvoMex.Revit.Excel2R.Properties.Resources.ApplicationData_SubProductF31 + "";
+        public static string WorkFolder = Environment.GetFolderPath(System.Environment.SpecialFolder.ApplicationData) + "\\" + FenvoMex.Revit.Excel2R.Properties.Resources.ApplicationData_ProductF31 + "\\" + FenvoMex.Revit.Excel2R.Properties.Resources.ApplicationData_SubProductF31;
         
         public static string Pic_exclam = "/FenvoMex.Revit.Excel2R;component/Resources/exclam.bmp";
         public static string Pic_exclam_red = "/FenvoMex.Revit.Excel2R;component/Resources/exclam_red.bmp";

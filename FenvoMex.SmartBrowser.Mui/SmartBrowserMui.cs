@@ -14,8 +14,7 @@ public static class SmartBrowserMui
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static string GetString(string mlCode, string defaultValue = "")
     {
-        var result = Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue, null, false, false);
-        return result;
+        return Localization.GetString(Assembly.GetExecutingAssembly(), mlCode, defaultValue, null, false, false);
     }
 
     public static void SetControlsText(Control container)
@@ -24,7 +23,6 @@ public static class SmartBrowserMui
     }
 }
 
-public class SmartBrowserMuiHack()
+public class SmartBrowserMuiHack
 {
-    
 }

@@ -114,7 +114,7 @@ namespace FenvoMex.Tests
         {
             var other = new FailureDefinitionId(Guid.NewGuid());
             FailureProcessingResult Run(params FailureMessageAccessor[] failures) =>
-                new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor("t", failures));
+                new CantReplaceWarningSwallower().PreprocessFailures(new FailuresAccessor(failures));
 
             Assert.Equal(FailureProcessingResult.ProceedWithRollBack, Run(new FailureMessageAccessor(other,
                 FailureResolutionType.Default, FailureResolutionType.DeleteElements, FailureResolutionType.SetValue)));

@@ -27,13 +27,13 @@ namespace FenvoMex.BimTreeCore.UI.Grouping
 
         private void ViewClosing(object sender, CancelEventArgs e)
         {
-            var vm = ((ViewModelBase)DataContext);
+            var vm = (ViewModelBase)DataContext;
             // A false CanClose cancels closing and leaves the window open.
             if (!vm.CanClose(null)) { e.Cancel = true; return; }
             // Detached first, so a Close raised during the view model's CloseView cannot re-enter
             // this window.
             vm.Close -= CloseView;
-            ((ViewModelBase)DataContext).CloseView(true);
+            vm.CloseView(true);
         }
 
         public void CloseView(bool result)

@@ -26,12 +26,12 @@ namespace FenvoMex.BimTreeCore.UI.ParametersSelection
 
         private void ViewClosing(object sender, CancelEventArgs e)
 		{
-			var vm = ((ViewModelBase)DataContext);
+			var vm = (ViewModelBase)DataContext;
 			if (!vm.CanClose(null)) { e.Cancel = true; return; }
 			// Detached before CloseView so the view model cannot call back into this window while
 			// it closes.
 			vm.Close -= CloseView;
-			((ViewModelBase)DataContext).CloseView(true);
+			vm.CloseView(true);
 		}
 
         public void CloseView(bool result)

@@ -16,17 +16,9 @@ namespace FenvoMex.Revit.Extentions.Forms
         public  FailureProcessingResult PreprocessFailures(
             FailuresAccessor failuresAccessor)
         {
-            IList<FailureResolutionType> attemptedResolutionTypes =
-                new List<FailureResolutionType>();
-            IList<FailureMessageAccessor> failuresToFix = 
-                new List<FailureMessageAccessor>();
-
             IList<FailureMessageAccessor> failures =
               failuresAccessor.GetFailureMessages();
 
-
-            string transName = failuresAccessor.GetTransactionName();
-            
 
             foreach (FailureMessageAccessor failure in failures)
             {

@@ -83,23 +83,16 @@ namespace Autodesk.Revit.DB
 
     public class FailuresAccessor
     {
-        private readonly string _transactionName;
         private readonly IList<FailureMessageAccessor> _failures;
 
-        public FailuresAccessor(string transactionName, IList<FailureMessageAccessor> failures)
+        public FailuresAccessor(IList<FailureMessageAccessor> failures)
         {
-            _transactionName = transactionName;
             _failures = failures;
         }
 
         public IList<FailureMessageAccessor> GetFailureMessages()
         {
             return _failures;
-        }
-
-        public string GetTransactionName()
-        {
-            return _transactionName;
         }
 
         public IList<FailureResolutionType> GetAttemptedResolutionTypes(FailureMessageAccessor failure)

@@ -36,7 +36,7 @@ public partial class CreateMainView : Window
 
     private void ViewClosing(object sender, CancelEventArgs e)
     {
-        var viewModel = ((ViewModelBaseWithUIValidation)DataContext);
+        var viewModel = (ViewModelBaseWithUIValidation)DataContext;
         if (!viewModel.CanClose(null))
         {
             e.Cancel = true;

@@ -18,18 +18,16 @@ public static class AdditionalCalculatedParamInfoUtils
 
     public static ParamInfo ConstructByConfigurationParamInfo()
     {
-        var res = new ParamInfo(ByConfigParamGuid,
+        return new ParamInfo(ByConfigParamGuid,
             TranslationUtilities.GetText(
                 "globalCaptionParameterByConfiguration", "<Select Predefined Configuration with Parameter>"));
-        return res;
     }
 
     public static ParamInfo ConstructCreateSharedParamParamInfo()
     {
-        var res = new ParamInfo(CreateSharedParamGuid,
+        return new ParamInfo(CreateSharedParamGuid,
             TranslationUtilities.GetText(
                 "globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"));
-        return res;
     }
 
     [Pure]
@@ -38,17 +36,16 @@ public static class AdditionalCalculatedParamInfoUtils
         // Uses the same Uid as ConstructCreateSharedParamParamInfo, so IsCreateSharedParamGuid
         // recognises the placeholder in either model. It has no storage type and is flagged
         // Virtual.
-        var res = new ParameterInfo(TranslationUtilities.GetText(
+        return new ParameterInfo(TranslationUtilities.GetText(
             "globalCaptionCreateNewSharedParameterItem", "<Create New Shared Parameter>"), StorageType.None)
         {
             Virtual = true, Uid = CreateSharedParamGuid
         };
-        return res;
     }
 
     public static ParamInfo ConstructSortMarkNumberParameterData()
     {
-        var res = new ParamInfo
+        return new ParamInfo
         {
             Uid = CalculatedSortMarkParamGuid,
             Name = TranslationUtilities.GetText("globalCaptionSortMarkNumber", "Sort Mark Number"),
@@ -56,8 +53,6 @@ public static class AdditionalCalculatedParamInfoUtils
             ParamStorageType = StorageType.Integer,
             IsReadOnly = true
         };
-
-        return res;
     }
 
     #region request type uid functions
